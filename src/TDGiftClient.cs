@@ -45,7 +45,7 @@ public class TDGiftClient : MonoBehaviour {
 			{
 				Dictionary<string, object> dict = Json.Deserialize(www.text) as Dictionary<string, object>;
 			
-				if(dict.ContainsKey("gifts"))
+				if(dict != null && dict.ContainsKey("gifts"))
 				{
 					foreach(Dictionary<string, object> giftDict in (List<object>)dict["gifts"])
 					{

@@ -1,6 +1,6 @@
 // Small replacement for MiniJSON's Json.Deserialize: it hands the parsing on to System.Text.Json
 // and returns what MiniJSON returns: Dictionary<string, object>, List<object>, string, long for a
-// whole number, double for another number, bool or null.
+// whole number, double for another number, bool, or null, also for text that is not JSON.
 using System.Collections.Generic;
 using System.Text.Json;
 
@@ -9,9 +9,16 @@ namespace MiniJSON
 	public static class Json {
 		public static object Deserialize(string json)
 		{
-			using(JsonDocument document = JsonDocument.Parse(json))
+			try
 			{
-				return toObject(document.RootElement);
+				using(JsonDocument document = JsonDocument.Parse(json))
+				{
+					return toObject(document.RootElement);
+				}
+			}
+			catch(JsonException)
+			{
+				return null;
 			}
 		}
 
