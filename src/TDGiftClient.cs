@@ -4,7 +4,7 @@ using System.Collections.Generic;
 using MiniJSON;
 
 public class TDGiftClient : MonoBehaviour {
-	private string _ss = "GIFT_SHARED_SECRET_PLACEHOLDER";
+	private string _sharedSecret = "GIFT_SHARED_SECRET_PLACEHOLDER";
 	private string _giftHost = "http://gifts.example/";
 	
 	private float _checkFreq = 600f; //10 minutes or whatever
@@ -56,7 +56,7 @@ public class TDGiftClient : MonoBehaviour {
 						string hash = (string)giftDict["hash"];
 						string rewardStr = string.Empty;
 						
-						if(NBUtils.CalculateMD5Hash(fromID + fromName + typeStr + giftString + _ss) == hash)
+						if(NBUtils.CalculateMD5Hash(fromID + fromName + typeStr + giftString + _sharedSecret) == hash)
 						{
 							if(typeStr == "gems")
 							{
@@ -110,7 +110,7 @@ public class TDGiftClient : MonoBehaviour {
 		new System.Security.Cryptography.RNGCryptoServiceProvider().GetBytes(nonceBytes);
 		int nonce = System.BitConverter.ToInt32(nonceBytes, 0) & int.MaxValue;
 		TDGame.Log(NBUtils.playerID() + "/" + nonce.ToString());
-		string check = NBUtils.CalculateMD5Hash(NBUtils.playerID() + "/" + nonce.ToString() + _ss);
+		string check = NBUtils.CalculateMD5Hash(NBUtils.playerID() + "/" + nonce.ToString() + _sharedSecret);
 		Debug.Log(System.Uri.EscapeUriString(_giftHost + "gift/get_gifts/" + NBUtils.playerID() + "/" + nonce.ToString() + "/" + check));
 		WWW www = new WWW(System.Uri.EscapeUriString(_giftHost + "gift/get_gifts/" + NBUtils.playerID() + "/" + nonce.ToString() + "/" + check));
 		StartCoroutine(WaitForGiftRequest(www));
